@@ -102,10 +102,10 @@ namespace CalvoTo
                 System.Windows.Forms.MessageBox.Show("密码不能为空!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
+            GetAccount();
             //保存账户
             if (this.checkBoxSavePassword.Checked)
             {
-                GetAccount();
                 CalvoTo.Util.Entity.ConfigManager.SaveAccount(user);
             }
             if (!this.checkBoxSavePassword.Checked && System.IO.File.Exists(CalvoTo.Util.Entity.ConfigManager.configFilePath))
@@ -458,6 +458,7 @@ namespace CalvoTo
             this.自助服务SToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.流量信息网页版ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.锁定到任务栏LToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.从任务栏解锁UToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.教务系统JToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DeleteAllInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.帮助HToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -682,6 +683,7 @@ namespace CalvoTo
             this.自助服务SToolStripMenuItem,
             this.流量信息网页版ToolStripMenuItem,
             this.锁定到任务栏LToolStripMenuItem,
+            this.从任务栏解锁UToolStripMenuItem,
             this.教务系统JToolStripMenuItem,
             this.DeleteAllInfoToolStripMenuItem});
             this.工具TToolStripMenuItem.Name = "工具TToolStripMenuItem";
@@ -708,6 +710,13 @@ namespace CalvoTo
             this.锁定到任务栏LToolStripMenuItem.Size = new System.Drawing.Size(201, 22);
             this.锁定到任务栏LToolStripMenuItem.Text = "锁定到任务栏(&L)";
             this.锁定到任务栏LToolStripMenuItem.Click += new System.EventHandler(this.锁定ToolStripMenuItem_Click);
+            // 
+            // 从任务栏解锁UToolStripMenuItem
+            // 
+            this.从任务栏解锁UToolStripMenuItem.Name = "从任务栏解锁UToolStripMenuItem";
+            this.从任务栏解锁UToolStripMenuItem.Size = new System.Drawing.Size(201, 22);
+            this.从任务栏解锁UToolStripMenuItem.Text = "从任务栏解锁(&U)";
+            this.从任务栏解锁UToolStripMenuItem.Click += new System.EventHandler(this.解锁ToolStripMenuItem_Click);
             // 
             // 教务系统JToolStripMenuItem
             // 
@@ -949,5 +958,6 @@ namespace CalvoTo
         private System.Windows.Forms.GroupBox groupBoxButton;
         private System.Windows.Forms.ToolStripMenuItem 流量信息ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 锁定到任务栏LToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 从任务栏解锁UToolStripMenuItem;
     }
 }

@@ -60,9 +60,9 @@ namespace CalvoTo.Util
                 return "密码不能为空";
             }
 
+            user = account;
             if (ConfigManager.savePassword)
             {
-                user = account;
                 ConfigManager.SaveAccount(user);
             }
 

@@ -167,4 +167,49 @@ namespace CalvoTo.NetUtil.ReturnMessage
             return msg;
         }
     }
+
+    public class SucceedMessage
+    {
+        // public data structure stores the information page of the account logged in
+        public string uid = "";
+        public string NID = "";
+        public double flowRemained;
+        public double flowUsed;
+        public double balance;
+        public long timeUsed;
+        public string lip = "";
+        public string stime = "";
+        public string etime = "";
+
+        /// <summary>
+        /// Abstract infomation from the gateway's information page to build up a succeed message.
+        /// Time is in minutes, flow in KByte and fee in 1/10000 yuan.
+        /// </summary>
+        /// <param name="html">String matches the proper format as gateway.</param>
+        /// <returns>True if the page holds the information. False if not.</returns>
+        public bool ParseMsg(string html)
+        {
+            string strReg = @"uid='(?<uid>.*?)';NID='(?<NID>.*?)';time='(?<time>\d*)\s*';flow='(?<flow>\d*)\s*';olflow='(?<olflow>\d*)\s*';fee='(?<fee>\d*)\s*';lip='(?<lip>.*?)';stime='(?<stime>.*?)';etime='(?<etime>.*?)';";
+            Match mc = Regex.Match(html, strReg);
+            if (!mc.Success)
+            {
+                return false;
+            }
+            long time, flow, olflow, fee;
+            long.TryParse(mc.Groups["time"].ToString(), out time);
+            long.TryParse(mc.Groups["flow"].ToString(), out flow);
+            long.TryParse(mc.Groups["olflow"].ToString(), out olflow);
+            long.TryParse(mc.Groups["fee"].ToString(), out fee);
+            this.uid = mc.Groups["uid"].ToString();
+            this.NID = mc.Groups["NID"].ToString();
+            this.timeUsed = time;
+            this.flowUsed = Math.Round(flow / 1024.0, 2);
+            this.flowRemained = Math.Round(olflow / 1024.0, 2);
+            this.balance = (fee - fee % 100) / 10000.0;
+            this.lip = mc.Groups["lip"].ToString();
+            this.stime = mc.Groups["stime"].ToString();
+            this.etime = mc.Groups["etime"].ToString();
+            return true;
+        }
+    }
 }
