@@ -76,7 +76,7 @@ namespace CalvoTo
             this.Name = "AboutBox";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "关于";
             this.ResumeLayout(false);
             this.PerformLayout();

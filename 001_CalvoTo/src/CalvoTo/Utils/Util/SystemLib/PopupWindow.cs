@@ -51,7 +51,7 @@ namespace CalvoTo.Util.SystemLib
                 for (int i = steps; i > 0; i--)
                 {
                     window.Location = new Point(place.X, place.Y + window.Height * i / steps);
-                    window.Update();
+                    Application.DoEvents();
                     Thread.Sleep(dwTime / steps);
                 }
             }
