@@ -81,18 +81,18 @@ namespace Gateway
                 Account account;
                 if (!accounts.TryGetValue(Field(form, "DDDDD"), out account) || account.Password != Field(form, "upass"))
                 {
-                    return Message("01", null, 0);
+                    return Message("01", null);
                 }
                 if (account.Fee <= 0)
                 {
-                    return Message("04", account, account.Time);
+                    return Message("04", account);
                 }
                 session = new Session { Account = account, Since = DateTime.Now };
                 sessions[address] = session;
                 account.LastIp = address;
                 account.LastLogin = session.Since.ToString("yyyy-MM-dd HH:mm:ss");
                 LetOut();
-                return Message("15", account, account.Time);
+                return Message("15", account);
             }
             if (session == null)
             {
@@ -104,7 +104,7 @@ namespace Gateway
                 session.Account.LastLogout = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 sessions.Remove(address);
                 LetOut();
-                return Message("14", session.Account, session.Account.Time);
+                return Message("14", session.Account);
             }
             Account a = session.Account;
             return Page("信息页", "<script type=\"text/javascript\">\nuid='" + a.User + "';NID='" + a.Name + "';time='" + Pad(session.Minutes()) + "';flow='" + Pad(a.Flow)
@@ -112,9 +112,9 @@ namespace Gateway
         }
 
         // The gateway's message page: its variables on one line, inside characters 120-620 of the page.
-        static string Message(string msg, Account a, long minutes)
+        static string Message(string msg, Account a)
         {
-            string line = "Msg=" + msg + ";time='" + Pad(minutes) + "';flow='" + Pad(a == null ? 0 : a.Flow) + "';fsele=1;fee='" + Pad(a == null ? 0 : a.Fee)
+            string line = "Msg=" + msg + ";time='" + Pad(a == null ? 0 : a.Time) + "';flow='" + Pad(a == null ? 0 : a.Flow) + "';fsele=1;fee='" + Pad(a == null ? 0 : a.Fee)
                 + "';xsele=0;xip='000.000.000.000.';mac='00-00-00-00-00-00';va=0;msga='';v6ip='';";
             return Page("信息返回窗", "<script type=\"text/javascript\">\n" + line + "\n</script>");
         }
