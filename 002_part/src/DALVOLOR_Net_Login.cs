@@ -323,8 +323,9 @@ namespace CalvoTo
         //点击自助服务
         private void 自助服务SToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            string url = "http://203.0.113.20/Self/LoginFromGatewayAction?DDDDD=" + System.Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + System.Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
-            Browser browser = new Browser(url);
+            string url = "http://203.0.113.20/Self/LoginFromGatewayAction";
+            string form = "DDDDD=" + System.Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + System.Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
+            Browser browser = new Browser(url, url, form);
             browser.Show();
         }
         //点击在线更新
@@ -371,24 +372,24 @@ namespace CalvoTo
                 if (System.IO.File.Exists(CalvoTo.Util.Entity.ConfigManager.configFilePath))
                 {
                     System.IO.File.Delete(CalvoTo.Util.Entity.ConfigManager.configFilePath);
-                    checkBoxSavePassword.Checked = false;
-                    checkBoxAutoConnect.Checked = false;
-                    checkBoxExitAfterConnect.Checked = false;
-                    checkBoxWindowStart.Checked = false;
-                    textBoxUserID.Text = "";
-                    textBoxPassword.Text = "";
-                    string resMsg = "";
-                    if (CalvoTo.Util.Entity.ConfigManager.UpdateChoice(this.checkBoxSavePassword.Checked, this.checkBoxWindowStart.Checked, this.checkBoxAutoConnect.Checked, this.checkBoxExitAfterConnect.Checked, ref resMsg, user))
-                    {
-                        System.Windows.Forms.MessageBox.Show("所有配置信息均已删除", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    }
-                    else
-                    {
-                        System.Windows.Forms.MessageBox.Show("配置信息删除失败", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-
-                    }
+                }
+                checkBoxSavePassword.Checked = false;
+                checkBoxAutoConnect.Checked = false;
+                checkBoxExitAfterConnect.Checked = false;
+                checkBoxWindowStart.Checked = false;
+                textBoxUserID.Text = "";
+                textBoxPassword.Text = "";
+                string resMsg = "";
+                if (CalvoTo.Util.Entity.ConfigManager.UpdateChoice(this.checkBoxSavePassword.Checked, this.checkBoxWindowStart.Checked, this.checkBoxAutoConnect.Checked, this.checkBoxExitAfterConnect.Checked, ref resMsg, user))
+                {
+                    System.Windows.Forms.MessageBox.Show("所有配置信息均已删除", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("配置信息删除失败", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 
                 }
+
             }
         }
         //点击锁定到任务栏

@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CalvoTo.Entity;
+using CalvoTo.NetUtil.ReturnMessage;
 using CalvoTo.Util.Entity;
 using Xunit;
 
@@ -99,6 +100,7 @@ namespace CalvoTo.Tests
                 Assert.Equal(new[] { "网络连接失败!\n本月超出使用限额或余额不足" }, Ui.Click(login, "buttonConnect"));
                 Assert.Equal("网络连接失败!本月超出使用限额或余额不足", Status(login));
                 Assert.Empty(Ui.Open<FlowForm>());
+                Assert.False(new FailedMessage().ParseMsg("<html><head><title>上网注册窗</title></head><body></body></html>".PadRight(700)));
             });
         }
 

@@ -48,7 +48,7 @@ namespace CalvoTo.Tests
                     Assert.True(Ui.Get<CheckBox>(login, "checkBoxWindowStart").Checked);
                     Assert.False(Ui.Get<CheckBox>(login, "checkBoxAutoConnect").Checked);
                     Ui.Click(login, "buttonMore");
-                    Assert.Equal(new[] { "【开机启动项】删除【成功】\n" }, Ui.Click(login, "checkBoxWindowStart"));
+                    Assert.Equal(new[] { "【保存密码】设置【成功】\n【开机启动项】删除【成功】\n" }, Ui.Click(login, "checkBoxWindowStart"));
                     Assert.Null(RunEntry());
                     Assert.Equal(new[] { "【取消连接网络退出程序】设置【成功】\n" }, Ui.Click(login, "checkBoxExitAfterConnect"));
                     Assert.True(Registery.CUCheckRegistery(Settings, "ExitAfterConnect", "0"));

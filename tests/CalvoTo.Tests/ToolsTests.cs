@@ -36,7 +36,7 @@ namespace CalvoTo.Tests
                 Ui.Click(login, "在线更新ToolStripMenuItem");
                 Assert.Equal(new[]
                 {
-                    "http://203.0.113.20/Self/LoginFromGatewayAction?DDDDD=2020%203080&upass=p%26ss%3D%23&R1=0&R2=0&para=00&0MKKey=123456",
+                    "http://203.0.113.20/Self/LoginFromGatewayAction",
                     "http://203.0.113.30/",
                     "【CAU网关登录器】意见反馈",
                     "【CAU网关登录器】在线更新"

@@ -24,17 +24,17 @@ namespace CalvoTo.Tests
                 Assert.True(ConfigManager.exitAfterConnect);
 
                 ConfigManager.savePassword = false;
-                bool isSucceed = true;
-                Assert.Equal("网络连接失败!", ui.Connect(new Account { User = Ui.User, Password = "wrong" }, ref isSucceed, false));
+                bool isSucceed = true, isFailedMessage = false;
+                Assert.Equal("网络连接失败!", ui.Connect(new Account { User = Ui.User, Password = "wrong" }, ref isSucceed, ref isFailedMessage));
                 Assert.False(isSucceed);
                 Assert.Equal("用户名或密码不对，请重新输入", ui.failedMsg.msg);
                 Assert.False(File.Exists(ConfigManager.configFilePath));
 
-                Assert.Equal("网络已成功连接!", ui.Connect(new Account { User = Ui.User, Password = Ui.Password }, ref isSucceed, false));
+                Assert.Equal("网络已成功连接!", ui.Connect(new Account { User = Ui.User, Password = Ui.Password }, ref isSucceed, ref isFailedMessage));
                 Assert.True(isSucceed);
                 Assert.Equal(Ui.User, ui.succeedMsg.uid);
                 Assert.Equal(7168, ui.succeedMsg.flowRemained);
-                Assert.Equal("网络已经连接,不要重复连接!", ui.Connect(new Account { User = Ui.User, Password = Ui.Password }, ref isSucceed, false));
+                Assert.Equal("网络已经连接,不要重复连接!", ui.Connect(new Account { User = Ui.User, Password = Ui.Password }, ref isSucceed, ref isFailedMessage));
                 Assert.False(isSucceed);
             }
             finally

@@ -1,3 +1,4 @@
+using System.Text;
 using System.Windows.Forms;
 
 namespace CalvoTo
@@ -8,11 +9,23 @@ namespace CalvoTo
         {
         }
 
-        public Browser(string title, string url)
+        public Browser(string title, string url) : this(title, url, null)
+        {
+        }
+
+        /// <param name="form">A form to post to the page (URL-encoded), or null to get the page.</param>
+        public Browser(string title, string url, string form)
         {
             InitializeComponent();
             this.Text = title;
-            webBrowser.Navigate(url);
+            if (form == null)
+            {
+                webBrowser.Navigate(url);
+            }
+            else
+            {
+                webBrowser.Navigate(url, null, Encoding.UTF8.GetBytes(form), "Content-Type: application/x-www-form-urlencoded\r\n");
+            }
         }
     }
 }

@@ -343,8 +343,9 @@ namespace CalvoTo
 
         private void 自助服务SToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String url = "http://203.0.113.3/Self/LoginFromGatewayAction?DDDDD=" + Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
-            Browser browser = new Browser(url);
+            String url = "http://203.0.113.3/Self/LoginFromGatewayAction";
+            String form = "DDDDD=" + Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
+            Browser browser = new Browser(url, url, form);
             browser.Show();
         }
 
@@ -392,24 +393,24 @@ namespace CalvoTo
                 if (File.Exists(ConfigManager.configFilePath))
                 {
                     File.Delete(ConfigManager.configFilePath);
-                    checkBoxSavePassword.Checked = false;
-                    checkBoxAutoConnect.Checked = false;
-                    checkBoxExitAfterConnect.Checked = false;
-                    checkBoxWindowStart.Checked = false;
-                    textBoxUserID.Text = "";
-                    textBoxPassword.Text = "";
-                    String tempMsg = "";
-                    if (ConfigManager.UpdateChoice(checkBoxSavePassword.Checked,
-                        checkBoxWindowStart.Checked,
-                        checkBoxAutoConnect.Checked,
-                        checkBoxExitAfterConnect.Checked, ref tempMsg, user))
-                    {
-                        MessageBox.Show("所有配置信息均已删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    }
-                    else
-                    {
-                        MessageBox.Show("配置信息删除失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
+                }
+                checkBoxSavePassword.Checked = false;
+                checkBoxAutoConnect.Checked = false;
+                checkBoxExitAfterConnect.Checked = false;
+                checkBoxWindowStart.Checked = false;
+                textBoxUserID.Text = "";
+                textBoxPassword.Text = "";
+                String tempMsg = "";
+                if (ConfigManager.UpdateChoice(checkBoxSavePassword.Checked,
+                    checkBoxWindowStart.Checked,
+                    checkBoxAutoConnect.Checked,
+                    checkBoxExitAfterConnect.Checked, ref tempMsg, user))
+                {
+                    MessageBox.Show("所有配置信息均已删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show("配置信息删除失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }

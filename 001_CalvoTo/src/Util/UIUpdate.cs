@@ -45,7 +45,7 @@ namespace CalvoTo.Util
         }
 
         #region public methods
-        public string Connect(Account account,ref bool isSucceed,bool isFailedMessage)
+        public string Connect(Account account,ref bool isSucceed,ref bool isFailedMessage)
         {
             isSucceed = false;
             isFailedMessage = false;
@@ -87,7 +87,7 @@ namespace CalvoTo.Util
             }
             else
             {
-                this.failedMsg.ParseMsg(html);
+                isFailedMessage = this.failedMsg.ParseMsg(html);
                 return "网络连接失败!";
             }
 

@@ -60,6 +60,10 @@ namespace CalvoTo.NetUtil.ReturnMessage
                     this.v6ip = mc.Groups["v6ip"].ToString();
                     getMessageDetails();
                 }
+                else
+                {
+                    return false;
+                }
 
             }
             catch (Exception e)

@@ -26,13 +26,15 @@ namespace CalvoTo.Util.Entity
         {
             try
             {
-                FileStream stream = new FileStream(configFilePath, FileMode.OpenOrCreate);
-                StreamWriter writer = new StreamWriter(stream);
-                writer.Write("这是CAU网关登录器保存的密码信息,请不要删除\n"
-                    + SimpleSecurity.Encode(user.User) + "\n"
-                    + SimpleSecurity.Encode(user.Password) + "\n");
-                writer.Close();
-                stream.Close();
+                using (FileStream stream = new FileStream(configFilePath, FileMode.OpenOrCreate))
+                using (StreamWriter writer = new StreamWriter(stream))
+                {
+                    writer.Write("这是CAU网关登录器保存的密码信息,请不要删除\n"
+                        + SimpleSecurity.Encode(user.User) + "\n"
+                        + SimpleSecurity.Encode(user.Password) + "\n");
+                    writer.Close();
+                    stream.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -48,13 +50,15 @@ namespace CalvoTo.Util.Entity
         {
             try
             {
-                FileStream stream = new FileStream(configFilePath, FileMode.Open);
-                StreamReader reader = new StreamReader(stream);
-                reader.ReadLine();
-                user.User = SimpleSecurity.Decode(reader.ReadLine());
-                user.Password = SimpleSecurity.Decode(reader.ReadLine());
-                reader.Close();
-                stream.Close();
+                using (FileStream stream = new FileStream(configFilePath, FileMode.Open))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    reader.ReadLine();
+                    user.User = SimpleSecurity.Decode(reader.ReadLine());
+                    user.Password = SimpleSecurity.Decode(reader.ReadLine());
+                    reader.Close();
+                    stream.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -79,7 +83,7 @@ namespace CalvoTo.Util.Entity
             if (ConfigManager.savePassword != savePassword)
             {
                 ConfigManager.savePassword = savePassword;
-                result = savePassword ? "【保存密码】设置【成功】\n" : "【取消保存密码】设置【成功】\n";
+                result += savePassword ? "【保存密码】设置【成功】\n" : "【取消保存密码】设置【成功】\n";
             }
             if (ConfigManager.startWithWindows != startWithWindows && runAsAdministrator)
             {
@@ -87,23 +91,23 @@ namespace CalvoTo.Util.Entity
                 {
                     if (Registery.LMSetRegistery(RunKeyPath, autoRunKeyName, Application.ExecutablePath))
                     {
-                        result = "【开机启动项】添加【成功】\n";
+                        result += "【开机启动项】添加【成功】\n";
                         ConfigManager.startWithWindows = startWithWindows;
                     }
                     else
                     {
-                        result = "【开机启动项】添加【失败】\n";
+                        result += "【开机启动项】添加【失败】\n";
                         succeeded = false;
                     }
                 }
                 else if (Registery.LMDeleteRegistery(RunKeyPath, autoRunKeyName))
                 {
-                    result = "【开机启动项】删除【成功】\n";
+                    result += "【开机启动项】删除【成功】\n";
                     ConfigManager.startWithWindows = startWithWindows;
                 }
                 else
                 {
-                    result = "【开机启动项】删除【失败】\n";
+                    result += "【开机启动项】删除【失败】\n";
                     succeeded = false;
                 }
             }
@@ -112,12 +116,12 @@ namespace CalvoTo.Util.Entity
                 string value = autoConnect ? "1" : "0";
                 if (Registery.CUSetRegistery(SettingsKeyPath, "AutoConnect", value))
                 {
-                    result = autoConnect ? "【自动连接网络】设置【成功】\n" : "【取消自动连接网络】设置【成功】\n";
+                    result += autoConnect ? "【自动连接网络】设置【成功】\n" : "【取消自动连接网络】设置【成功】\n";
                     ConfigManager.autoConnect = autoConnect;
                 }
                 else
                 {
-                    result = autoConnect ? "【自动连接网络】设置【失败】\n" : "【取消自动连接网络】设置【失败】\n";
+                    result += autoConnect ? "【自动连接网络】设置【失败】\n" : "【取消自动连接网络】设置【失败】\n";
                     succeeded = false;
                 }
             }
@@ -126,12 +130,12 @@ namespace CalvoTo.Util.Entity
                 string value = exitAfterConnect ? "1" : "0";
                 if (Registery.CUSetRegistery(SettingsKeyPath, "ExitAfterConnect", value))
                 {
-                    result = exitAfterConnect ? "【连接网络后退出】设置【成功】\n" : "【取消连接网络退出程序】设置【成功】\n";
+                    result += exitAfterConnect ? "【连接网络后退出】设置【成功】\n" : "【取消连接网络退出程序】设置【成功】\n";
                     ConfigManager.exitAfterConnect = exitAfterConnect;
                 }
                 else
                 {
-                    result = exitAfterConnect ? "【连接网络后退出】设置【失败】\n" : "【取消连接网络退出程序】设置【失败】\n";
+                    result += exitAfterConnect ? "【连接网络后退出】设置【失败】\n" : "【取消连接网络退出程序】设置【失败】\n";
                     succeeded = false;
                 }
             }
