@@ -131,8 +131,8 @@ namespace CalvoTo
                     {
                         FlowForm flowForm = new FlowForm(succeedMsg);
                         flowForm.Show();
-                        CalvoTo.Util.SystemLib.PopupWindow.SetWindowPos(flowForm.Handle, 100, (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width), (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30), 50, 50, 1);
-                        CalvoTo.Util.SystemLib.PopupWindow.AnimateWindow(flowForm.Handle, 500, 8);
+                        CalvoTo.Util.SystemLib.PopupWindow.SetWindowPos(flowForm.Handle, 100, (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width), (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30), 50, 50, CalvoTo.Util.SystemLib.PopupWindow.SWP_NOSIZE);
+                        CalvoTo.Util.SystemLib.PopupWindow.AnimateWindow(flowForm.Handle, 500, CalvoTo.Util.SystemLib.PopupWindow.AW_VER_NEGATIVE);
                         //5秒后自动关闭窗口
                         this.setTimerKiller("", 5000);
                     }
@@ -294,8 +294,8 @@ namespace CalvoTo
                 FlowForm flowForm = new FlowForm(succeedMsg);
                 flowForm.Show();
                 flowForm.BringToFront();
-                CalvoTo.Util.SystemLib.PopupWindow.SetWindowPos(flowForm.Handle, 100, (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width), (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30), 50, 50, 1);
-                CalvoTo.Util.SystemLib.PopupWindow.AnimateWindow(flowForm.Handle, 500, 8);
+                CalvoTo.Util.SystemLib.PopupWindow.SetWindowPos(flowForm.Handle, 100, (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width), (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30), 50, 50, CalvoTo.Util.SystemLib.PopupWindow.SWP_NOSIZE);
+                CalvoTo.Util.SystemLib.PopupWindow.AnimateWindow(flowForm.Handle, 500, CalvoTo.Util.SystemLib.PopupWindow.AW_VER_NEGATIVE);
             }
         }
         //点击流量信息(网页版)

@@ -153,8 +153,8 @@ namespace CalvoTo
                         #region SlideBallon
                         FlowForm flowForm = new FlowForm(succeedMsg);
                         flowForm.Show();
-                        PopupWindow.SetWindowPos(flowForm.Handle, 0x64, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30, 50, 50, 0x0001);
-                        PopupWindow.AnimateWindow(flowForm.Handle, 500, 8);
+                        PopupWindow.SetWindowPos(flowForm.Handle, 0x64, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30, 50, 50, PopupWindow.SWP_NOSIZE);
+                        PopupWindow.AnimateWindow(flowForm.Handle, 500, PopupWindow.AW_VER_NEGATIVE);
                         setTimerKiller("", 5 * 1000);
                         #endregion
                     }
@@ -314,8 +314,8 @@ namespace CalvoTo
             {
                 FlowForm flowForm = new FlowForm(succeedMsg);
                 flowForm.Show();
-                PopupWindow.SetWindowPos(flowForm.Handle, 0x64, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30, 50, 50, 0x0001);
-                PopupWindow.AnimateWindow(flowForm.Handle, 500, 8);
+                PopupWindow.SetWindowPos(flowForm.Handle, 0x64, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - flowForm.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - flowForm.Height - 30, 50, 50, PopupWindow.SWP_NOSIZE);
+                PopupWindow.AnimateWindow(flowForm.Handle, 500, PopupWindow.AW_VER_NEGATIVE);
             }
 
             #endregion

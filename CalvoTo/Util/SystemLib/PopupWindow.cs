@@ -10,8 +10,8 @@ namespace CalvoTo.Util.SystemLib
     /// </summary>
     public static class PopupWindow
     {
-        private const int SWP_NOSIZE = 0x0001;
-        private const int AW_VER_NEGATIVE = 0x0008;
+        public const int SWP_NOSIZE = 0x0001;
+        public const int AW_VER_NEGATIVE = 0x0008;
 
         /// <summary>
         /// Moves the window to x, y; with SWP_NOSIZE it keeps its size, else it takes cx, cy.
