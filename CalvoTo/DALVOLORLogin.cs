@@ -331,8 +331,8 @@ namespace CalvoTo
         //点击在线更新
         private void 在线更新ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            Browser a = new Browser("【CAU网关登录器】在线更新", "https://updates.netlogin.example/releases");
-            a.Show();
+            Browser browser = new Browser("【CAU网关登录器】在线更新", "https://updates.netlogin.example/releases");
+            browser.Show();
         }
 
         private void toolStripMenuItemExit_Click(object sender, System.EventArgs e)
