@@ -324,7 +324,7 @@ namespace CalvoTo
         private void 自助服务SToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             string url = "http://203.0.113.20/Self/LoginFromGatewayAction";
-            string form = "DDDDD=" + System.Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + System.Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
+            string form = CalvoTo.Util.Entity.NetConnect.LoginForm(textBoxUserID.Text.Trim(), textBoxPassword.Text.Trim());
             Browser browser = new Browser(url, url, form);
             browser.Show();
         }

@@ -344,7 +344,7 @@ namespace CalvoTo
         private void 自助服务SToolStripMenuItem_Click(object sender, EventArgs e)
         {
             String url = "http://203.0.113.3/Self/LoginFromGatewayAction";
-            String form = "DDDDD=" + Uri.EscapeDataString(textBoxUserID.Text.Trim()) + "&upass=" + Uri.EscapeDataString(textBoxPassword.Text.Trim()) + "&R1=0&R2=0&para=00&0MKKey=123456";
+            String form = NetConnect.LoginForm(textBoxUserID.Text.Trim(), textBoxPassword.Text.Trim());
             Browser browser = new Browser(url, url, form);
             browser.Show();
         }

@@ -21,10 +21,9 @@ namespace CalvoTo.Util.Entity
         /// <returns>True if the gateway says that the account is logged in.</returns>
         public bool ConnectSucceed(Account user, ref string html)
         {
-            string form = "DDDDD=" + Uri.EscapeDataString(user.User) + "&upass=" + Uri.EscapeDataString(user.Password) + "&R1=0&R2=0&para=00&0MKKey=123456";
             try
             {
-                html = Request(gatewayUrl, form);
+                html = Request(gatewayUrl, LoginForm(user.User, user.Password));
             }
             catch (WebException)
             {
@@ -69,6 +68,14 @@ namespace CalvoTo.Util.Entity
             catch (WebException)
             {
             }
+        }
+
+        /// <summary>
+        /// The gateway's login form for the account, URL-encoded; the self-service page takes the same form.
+        /// </summary>
+        public static string LoginForm(string user, string password)
+        {
+            return "DDDDD=" + Uri.EscapeDataString(user) + "&upass=" + Uri.EscapeDataString(password) + "&R1=0&R2=0&para=00&0MKKey=123456";
         }
 
         private static string Request(string url, string form)
