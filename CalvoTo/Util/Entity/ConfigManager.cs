@@ -32,8 +32,6 @@ namespace CalvoTo.Util.Entity
                     writer.Write("这是CAU网关登录器保存的密码信息,请不要删除\n"
                         + SimpleSecurity.Encode(user.User) + "\n"
                         + SimpleSecurity.Encode(user.Password) + "\n");
-                    writer.Close();
-                    stream.Close();
                 }
             }
             catch (Exception ex)
@@ -56,8 +54,6 @@ namespace CalvoTo.Util.Entity
                     reader.ReadLine();
                     user.User = SimpleSecurity.Decode(reader.ReadLine());
                     user.Password = SimpleSecurity.Decode(reader.ReadLine());
-                    reader.Close();
-                    stream.Close();
                 }
             }
             catch (Exception ex)
